@@ -1,34 +1,35 @@
-#pragma warning disable 0414, 1591, 8981
+#pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
-
+using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.FinancialStatement.v0102 {
 
-  /// <summary>
-  /// Holds the file descriptor describing the statement service, its calls and their request and
-  /// response types, for protobuf reflection.
-  /// </summary>
-  public static class GenerateFinancialStatementV0102Reflection
-  {
+  /// <summary>Holder for reflection information generated from api/financialstatement/v0102/generate-financial-statement-v0102.proto</summary>
+  public static class GenerateFinancialStatementV0102Reflection {
+
     #region Descriptor
-    /// <summary>
-    /// Read-only; first access runs the static constructor, so callers always see a built
-    /// descriptor.
-    /// </summary>
+    /// <summary>File descriptor for api/financialstatement/v0102/generate-financial-statement-v0102.proto</summary>
     public static pbr::FileDescriptor Descriptor {
+      // Reading this forces both dependency descriptors to be built first, since their Descriptor
+      // properties are evaluated while this one is constructed.
       get { return descriptor; }
     }
+    /// <summary>
+    /// Assigned only by the static constructor and never changed afterwards.
+    /// </summary>
     private static pbr::FileDescriptor descriptor;
 
     /// <summary>
-    /// Runs once per app domain before any member is used; an exception here leaves the type
-    /// unusable for the rest of the process.
+    /// Runs once per AppDomain, before the first access to Descriptor, so the descriptor is never
+    /// observed as null through the getter; an exception here surfaces as a
+    /// TypeInitializationException on every later access.
     /// </summary>
     static GenerateFinancialStatementV0102Reflection() {
-      // The concatenated text is a Base64-encoded serialized descriptor; any edit to it must stay
-      // valid Base64 and a valid descriptor, or decoding or parsing throws.
+      // The Base64 text is a serialized FileDescriptorProto for the service definition; it is
+      // decoded once, here, and must match the generated DTO and common descriptors it references.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CkVhcGkvZmluYW5jaWFsc3RhdGVtZW50L3YwMTAyL2dlbmVyYXRlLWZpbmFu",
@@ -73,9 +74,9 @@ namespace App.Grpc.Protobuf.FinancialStatement.v0102 {
             "MDEwMi5kdG8uR2VuZXJhdGVkRmluYW5jaWFsU3RhdGVtZW50UmVzdWx0TWVz",
             "c2FnZUItqgIqQXBwLkdycGMuUHJvdG9idWYuRmluYW5jaWFsU3RhdGVtZW50",
             "LnYwMTAyYgZwcm90bzM="));
-      // Every file the encoded descriptor imports must be passed here already built; reading their
-      // Descriptor properties forces that. The null type info means no CLR message, enum or
-      // extension types are mapped from this file.
+      // The dependency array must list every file this descriptor imports, in the order the
+      // serialized descriptor names them; a missing or reordered entry makes FromGeneratedCode
+      // fail when the type is first touched.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.GenerateFinancialStatementV0102DtoReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));
@@ -84,4 +85,5 @@ namespace App.Grpc.Protobuf.FinancialStatement.v0102 {
 
   }
 }
-#endregion
+
+#endregion Designer generated code

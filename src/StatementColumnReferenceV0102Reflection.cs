@@ -1,33 +1,35 @@
-#pragma warning disable 0414, 1591, 8981, 0612
+#pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using grpc = global::Grpc.Core;
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
-
+using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.FinancialStatement.v0102 {
-  /// <summary>
-  /// Exposes the schema descriptor for the statement column reference service, built from its
-  /// common and DTO dependencies.
-  /// </summary>
-  public static class StatementColumnReferenceV0102Reflection {
+
+  /// <summary>Holder for reflection information generated from Api/FinancialStatement/v0102/statement-column-reference-v0102.proto</summary>
+  public static partial class StatementColumnReferenceV0102Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/financialstatement/v0102/statement-column-reference-v0102.proto</summary>
+    /// <summary>File descriptor for Api/FinancialStatement/v0102/statement-column-reference-v0102.proto</summary>
     public static pbr::FileDescriptor Descriptor {
+      // Reading this triggers the static constructor, so a fault in the data or a dependency
+      // surfaces here as a type initialization exception.
       get { return descriptor; }
     }
     /// <summary>
-    /// Assigned only in the static constructor, so callers never see it null.
+    /// Assigned only by the static constructor and never reset, so every caller shares the same
+    /// descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
 
     /// <summary>
-    /// Runs once, before Descriptor is first read. If it throws, the error surfaces as
-    /// TypeInitializationException and the class stays unusable for the rest of the process.
+    /// Runs once, on first access to Descriptor, and the runtime guarantees only one thread runs
+    /// it, so no locking is needed around the field.
     /// </summary>
     static StatementColumnReferenceV0102Reflection() {
-      // This encoded descriptor must stay byte-for-byte intact. Any edit changes the schema or
-      // makes parsing fail when the type initializes.
+      // The text is the base64 form of the serialized file descriptor; any change to one chunk
+      // corrupts the whole array, so it is replaced only by regenerating from the proto file.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CkNhcGkvZmluYW5jaWFsc3RhdGVtZW50L3YwMTAyL3N0YXRlbWVudC1jb2x1",
@@ -68,10 +70,9 @@ namespace App.Grpc.Protobuf.FinancialStatement.v0102 {
             "Q29tbW9uQWN0aW9uQnlJZFJlcUR0bxosLmFwaS5jb21tb24udjEuZHRvLkNv",
             "bW1vbmRFbXB0eVJlc0R0b01lc3NhZ2VCLaoCKkFwcC5HcnBjLlByb3RvYnVm",
             "LkZpbmFuY2lhbFN0YXRlbWVudC52MDEwMmIGcHJvdG8z"));
-      // The dependency array must hold the descriptor of every file the encoded data imports.
-      // FromGeneratedCode resolves cross-file type names against them and throws if one is
-      // missing. Reading each dependency's Descriptor property also initializes that class first.
-      // The three nulls declare no enums, extensions or message types of this file's own.
+      // The array order here must match the order of the imports inside the encoded descriptor,
+      // since they are resolved by position; both dependency descriptors are built first, so their
+      // static constructors run before this one finishes.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementColumnReferenceV0102DtoReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));

@@ -2,34 +2,35 @@
 #region Designer generated code
 
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
-using g = global::System;
-using grpc = global::Grpc.Core;
-using gcr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.FinancialStatement.v0102 {
 
-  /// <summary>Holder for reflection information generated from financialstatement/v0102/statement-common-accounting-scheme-v0102.proto</summary>
+  /// <summary>Holder for reflection information generated from api/financialstatement/v0102/statement-common-accounting-scheme-v0102.proto</summary>
   public static class StatementCommonAccountingSchemeV0102Reflection {
-
     #region Descriptor
-    /// <summary>File descriptor for financialstatement/v0102/statement-common-accounting-scheme-v0102.proto</summary>
+    /// <summary>File descriptor for api/financialstatement/v0102/statement-common-accounting-scheme-v0102.proto</summary>
     public static pbr::FileDescriptor Descriptor {
+      // The value is never null, since the static constructor has finished before this getter can
+      // run.
       get { return descriptor; }
     }
     /// <summary>
-    /// Assigned only by the static constructor.
+    /// Assigned only by the static constructor and never reassigned after it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
 
     /// <summary>
-    /// The runtime runs this static constructor once, before the first read of Descriptor, so every
-    /// caller sees the same fully built descriptor.
+    /// Runs once, on first access to this class, so the descriptor is parsed and linked a single
+    /// time per process. If building it fails, the type initializer throws, and every later access
+    /// to this class fails too.
     /// </summary>
     static StatementCommonAccountingSchemeV0102Reflection() {
-      // This is the serialized descriptor of the proto file, split across string literals. Editing
-      // any piece by hand corrupts it, and parsing then fails at type initialization.
-      byte[] descriptorData = g::Convert.FromBase64String(
+      // The encoded bytes are a serialized file descriptor that Google.Protobuf parses at runtime.
+      // Changing them by hand instead of regenerating breaks the match with the dependency
+      // descriptors and the service definitions.
+      byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CkthcGkvZmluYW5jaWFsc3RhdGVtZW50L3YwMTAyL3N0YXRlbWVudC1jb21t",
             "b24tYWNjb3VudGluZy1zY2hlbWUtdjAxMDIucHJvdG8SHGFwaS5maW5hbmNp",
@@ -70,14 +71,16 @@ namespace App.Grpc.Protobuf.FinancialStatement.v0102 {
             "dG8aLC5hcGkuY29tbW9uLnYxLmR0by5Db21tb25kRW1wdHlSZXNEdG9NZXNz",
             "YWdlQi2qAipBcHAuR3JwYy5Qcm90b2J1Zi5GaW5hbmNpYWxTdGF0ZW1lbnQu",
             "djAxMDJiBnByb3RvMw=="));
-      // Each dependency's Descriptor is read here, which builds that file first, so the types this
-      // service refers to can be resolved. The array must list the same files the embedded data
-      // imports.
+      // Each dependency descriptor must already be built, because this file's messages and service
+      // refer to types declared in those files. Reading either dependency's Descriptor property
+      // runs that class's static constructor first, so the build order follows from this argument
+      // list.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementCommonAccountingSchemeV0102DtoReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));
     }
     #endregion
+
   }
 }
 

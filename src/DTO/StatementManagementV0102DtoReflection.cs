@@ -1,41 +1,40 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using gcr = global::Google.Protobuf.Reflection;
-using global::Google.Protobuf;
-using global::System.Diagnostics;
-using DTO_CommonDtosReflection = global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection;
-using WT_WrappersReflection = global::Google.Protobuf.WellKnownTypes.WrappersReflection;
-using WT_TimestampReflection = global::Google.Protobuf.WellKnownTypes.TimestampReflection;
-using WT_StructReflection = global::Google.Protobuf.WellKnownTypes.StructReflection;
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
 
 namespace App.Grpc.Protobuf.FinancialStatement.v0102.DTO {
 
-  /// <summary>Holder for reflection information generated from App/financialstatement/v0102/statement-management-v0102-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from Api/FinancialStatement/v0102/statement-management-v0102-dto.proto</summary>
   public static class StatementManagementV0102DtoReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for App/financialstatement/v0102/statement-management-v0102-dto.proto</summary>
-    public static gcr::FileDescriptor Descriptor {
-      // Reading this property runs the static constructor first, so callers always get the fully
-      // built descriptor. If that constructor threw, every access fails with
-      // TypeInitializationException for the life of the process.
+    /// <summary>File descriptor for Api/FinancialStatement/v0102/statement-management-v0102-dto.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      // Returns the descriptor built in the static constructor. Callers such as each message's
+      // Descriptor property rely on it being complete, which the static constructor guarantees
+      // before this getter can run.
       get { return descriptor; }
     }
     /// <summary>
-    /// This is assigned only once, in the static constructor. After that it is read and never
-    /// replaced, so all message types from this file share one descriptor instance.
+    /// Assigned exactly once, from the static constructor, and never changed afterward. All message
+    /// descriptors in this file are reached through it.
     /// </summary>
-    private static gcr::FileDescriptor descriptor;
+    private static pbr::FileDescriptor descriptor;
 
     /// <summary>
-    /// The CLR runs this once per process and blocks other threads until it finishes. Work done
-    /// here cannot race, but an exception here leaves the whole type unusable.
+    /// The static constructor runs once, before the first access to Descriptor, so the descriptor
+    /// is built lazily and only one instance is ever published. If building it throws, every later
+    /// use of this type fails with a TypeInitializationException rather than retrying.
     /// </summary>
     static StatementManagementV0102DtoReflection() {
-      // This is the serialized file descriptor, split into Base64 chunks and joined before
-      // decoding. Editing any single chunk by hand breaks the decoding or parsing of the whole
-      // descriptor, so regenerate it instead.
+      // The encoded block is the serialized file descriptor that the protocol compiler emitted. It
+      // is decoded as one string, so it must stay byte-exact: editing, reflowing or trimming any
+      // fragment changes the bytes and makes FromGeneratedCode fail or describe different
+      // messages. Regenerate the file instead of changing it by hand.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CkFhcGkvZmluYW5jaWFsc3RhdGVtZW50L3YwMTAyL3N0YXRlbWVudC1tYW5h",
@@ -149,31 +148,26 @@ namespace App.Grpc.Protobuf.FinancialStatement.v0102.DTO {
             "cm9yc0VudHJ5EgsKA2tleRgBIAEoCRINCgV2YWx1ZRgCIAEoCToCOAFCMaoC",
             "LkFwcC5HcnBjLlByb3RvYnVmLkZpbmFuY2lhbFN0YXRlbWVudC52MDEwMi5E",
             "VE9iBnByb3RvMw=="));
-      // The dependency array must match, in count and order, the imports recorded in the
-      // descriptor bytes, or building the descriptor throws. Reading each dependency's Descriptor
-      // also runs that class's static constructor first, so those files are built before this one.
-      // The eight message entries bind CLR types to message descriptors by position, and each
-      // property-name array binds properties to fields by position. Reordering any of them without
-      // regenerating attaches accessors to the wrong fields. The page envelope lists Title second
-      // while the other two envelopes list it last, so the envelopes are not interchangeable. The
-      // other two envelopes also pass Title as a oneof name, and the page envelope does not. The
-      // two leading nulls mean the file declares no top-level enums and no extensions. A nested
-      // array holding a single null leaves that nested message without a generated CLR class. The
-      // list and page results pass null there because they have no nested messages.
-      descriptor = gcr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new gcr::FileDescriptor[] { DTO_CommonDtosReflection.Descriptor, WT_WrappersReflection.Descriptor, WT_TimestampReflection.Descriptor, WT_StructReflection.Descriptor, },
-          new gcr::GeneratedClrTypeInfo(null, null, new gcr::GeneratedClrTypeInfo[] {
-            new gcr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.CreateStatementManagementRequestV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.CreateStatementManagementRequestV0102.Parser, new[]{ "Code", "Description", "StatementLayoutId", "CustomFields", "StatementTypeId", "OnlyExternalReport", "AccountingSchemeId", "ReportCurrencyId", "ReportCurrencyName", "CalculationGroupId", "DefaultRateTypeId", "UseCurrencyGainLoss", "HistoricalRatesAllowed", "UseAnnexure", "AnnexureLayoutId", "AnnexureHeader", "ProcessTransactionsTypeId", "Properties" }, null, null, null, new gcr::GeneratedClrTypeInfo[] { null, }),
-            new gcr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.UpdateStatementManagementRequestV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.UpdateStatementManagementRequestV0102.Parser, new[]{ "Id", "Code", "Description", "StatementLayoutId", "CustomFields", "StatementTypeId", "OnlyExternalReport", "AccountingSchemeId", "ReportCurrencyId", "ReportCurrencyName", "CalculationGroupId", "DefaultRateTypeId", "UseCurrencyGainLoss", "HistoricalRatesAllowed", "UseAnnexure", "AnnexureLayoutId", "AnnexureHeader", "ProcessTransactionsTypeId", "Properties" }, null, null, null, new gcr::GeneratedClrTypeInfo[] { null, }),
-            new gcr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementResV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementResV0102.Parser, new[]{ "Id", "Code", "Description", "StatementLayoutId", "CustomFields", "StatementTypeId", "OnlyExternalReport", "AccountingSchemeId", "ReportCurrencyId", "ReportCurrencyName", "CalculationGroupId", "DefaultRateTypeId", "UseCurrencyGainLoss", "HistoricalRatesAllowed", "UseAnnexure", "AnnexureLayoutId", "AnnexureHeader", "ProcessTransactionsTypeId", "Properties", "CreatedBy", "CreatedAt" }, null, null, null, new gcr::GeneratedClrTypeInfo[] { null, }),
-            new gcr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementListResV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementListResV0102.Parser, new[]{ "Items" }, null, null, null, null),
-            new gcr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementPageResV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementPageResV0102.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null),
-            new gcr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementListResDtoMessageV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementListResDtoMessageV0102.Parser, new[]{ "Status", "Data", "Errors", "Title" }, new[]{ "Title" }, null, null, new gcr::GeneratedClrTypeInfo[] { null, }),
-            new gcr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementResDtoMessageV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementResDtoMessageV0102.Parser, new[]{ "Status", "Data", "Errors", "Title" }, new[]{ "Title" }, null, null, new gcr::GeneratedClrTypeInfo[] { null, }),
-            new gcr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementPageResDtoMessageV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementPageResDtoMessageV0102.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new gcr::GeneratedClrTypeInfo[] { null, })
+      // Dependencies are passed as already built descriptors, and each is resolved through its own
+      // static Descriptor property first. That ordering is what lets references to the common
+      // page-info type, the wrapper types, Timestamp and Struct link here. Removing an entry, or
+      // passing one whose schema differs from the one this file was compiled against, makes
+      // linking throw at startup.
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.StructReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.CreateStatementManagementRequestV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.CreateStatementManagementRequestV0102.Parser, new[]{ "Code", "Description", "StatementLayoutId", "CustomFields", "StatementTypeId", "OnlyExternalReport", "AccountingSchemeId", "ReportCurrencyId", "ReportCurrencyName", "CalculationGroupId", "DefaultRateTypeId", "UseCurrencyGainLoss", "HistoricalRatesAllowed", "UseAnnexure", "AnnexureLayoutId", "AnnexureHeader", "ProcessTransactionsTypeId", "Properties" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.UpdateStatementManagementRequestV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.UpdateStatementManagementRequestV0102.Parser, new[]{ "Id", "Code", "Description", "StatementLayoutId", "CustomFields", "StatementTypeId", "OnlyExternalReport", "AccountingSchemeId", "ReportCurrencyId", "ReportCurrencyName", "CalculationGroupId", "DefaultRateTypeId", "UseCurrencyGainLoss", "HistoricalRatesAllowed", "UseAnnexure", "AnnexureLayoutId", "AnnexureHeader", "ProcessTransactionsTypeId", "Properties" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementResV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementResV0102.Parser, new[]{ "Id", "Code", "Description", "StatementLayoutId", "CustomFields", "StatementTypeId", "OnlyExternalReport", "AccountingSchemeId", "ReportCurrencyId", "ReportCurrencyName", "CalculationGroupId", "DefaultRateTypeId", "UseCurrencyGainLoss", "HistoricalRatesAllowed", "UseAnnexure", "AnnexureLayoutId", "AnnexureHeader", "ProcessTransactionsTypeId", "Properties", "CreatedBy", "CreatedAt" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementListResV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementListResV0102.Parser, new[]{ "Items" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementPageResV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementPageResV0102.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementListResDtoMessageV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementListResDtoMessageV0102.Parser, new[]{ "Status", "Data", "Errors", "Title" }, new[]{ "Title" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementResDtoMessageV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementResDtoMessageV0102.Parser, new[]{ "Status", "Data", "Errors", "Title" }, new[]{ "Title" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementPageResDtoMessageV0102), global::App.Grpc.Protobuf.FinancialStatement.v0102.DTO.StatementManagementPageResDtoMessageV0102.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, })
           }));
     }
     #endregion
+
   }
 }
 
