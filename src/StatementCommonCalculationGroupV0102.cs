@@ -7,7 +7,7 @@ namespace App.Grpc.Protobuf.FinancialStatement.v0102 {
   /// <summary>
   /// business api
   /// </summary>
-  public static partial class StatementCommonCalculationGroupV0102
+  public static partial class StatementCalculationGroupV0102
   {
   }
 }
