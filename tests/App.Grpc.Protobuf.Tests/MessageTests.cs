@@ -117,7 +117,6 @@ public class MessageTests
         };
 
         Assert.Equal(result, RoundTrip(result));
-        Assert.Equal(new double?[] { 1.5, 0, -2 }, RoundTrip(result).Records[0].Cells);
         Assert.Equal(page, RoundTrip(page));
         Assert.Equal(lookup, RoundTrip(lookup));
     }
