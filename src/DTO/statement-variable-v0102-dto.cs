@@ -131,7 +131,7 @@ namespace App.Grpc.Protobuf.FinancialStatement.v0102.DTO {
     /// instance, so defaults apply to any field not on the wire.
     /// </summary>
     private static readonly pb::MessageParser<CreateStatementVariableRequestV0102> _parser = new pb::MessageParser<CreateStatementVariableRequestV0102>(() => new CreateStatementVariableRequestV0102());
-    private pb::UnknownFieldSet? _unknownFields;
+    private pb::UnknownFieldSet _unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", "29.2")]
