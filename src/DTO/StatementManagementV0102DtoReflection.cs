@@ -8,11 +8,11 @@ using scg = global::System.Collections.Generic;
 
 namespace App.Grpc.Protobuf.FinancialStatement.v0102.DTO {
 
-  /// <summary>Holder for reflection information generated from Api/FinancialStatement/v0102/statement-management-v0102-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/financialstatement/v0102/statement-management-v0102-dto.proto</summary>
   public static class StatementManagementV0102DtoReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/FinancialStatement/v0102/statement-management-v0102-dto.proto</summary>
+    /// <summary>File descriptor for api/financialstatement/v0102/statement-management-v0102-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Returns the descriptor built in the static constructor. Callers such as each message's
       // Descriptor property rely on it being complete, which the static constructor guarantees
